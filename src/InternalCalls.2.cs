@@ -1,5 +1,6 @@
 using System;
 using System.Runtime;
+using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
 namespace UnityEngineProxy
@@ -741,6 +742,117 @@ namespace UnityEngineProxy
         throw e;
       }
       return result;
+    }
+    internal unsafe static partial class PInvokeCalls
+    {
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single AreaEffector2D_Get_Custom_PropForceAngle(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single AreaEffector2D_Get_Custom_PropForceMagnitude(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single AreaEffector2D_Get_Custom_PropForceVariation(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single AreaEffector2D_Get_Custom_PropDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single AreaEffector2D_Get_Custom_PropAngularDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropDensity(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropLinearDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropAngularDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropFlowAngle(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BuoyancyEffector2D_Get_Custom_PropFlowVariation(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PointEffector2D_Get_Custom_PropForceMagnitude(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PointEffector2D_Get_Custom_PropForceVariation(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PointEffector2D_Get_Custom_PropDistanceScale(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PointEffector2D_Get_Custom_PropDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PointEffector2D_Get_Custom_PropAngularDrag(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PlatformEffector2D_Get_Custom_PropSurfaceArc(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PlatformEffector2D_Get_Custom_PropSideArc(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single PlatformEffector2D_Get_Custom_PropRotationalOffset(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single SurfaceEffector2D_Get_Custom_PropSpeed(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single SurfaceEffector2D_Get_Custom_PropSpeedVariation(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single SurfaceEffector2D_Get_Custom_PropForceScale(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single SpriteMask_Get_Custom_PropAlphaCutoff(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single TerrainData_Get_Custom_PropThickness(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single TerrainData_Get_Custom_PropWavingGrassStrength(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single TerrainData_Get_Custom_PropWavingGrassAmount(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single TerrainData_Get_Custom_PropWavingGrassSpeed(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single TerrainData_CUSTOM_GetAlphamapResolutionInternal(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropTreeDistance(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropTreeBillboardDistance(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropTreeCrossFadeLength(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropDetailObjectDistance(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropDetailObjectDensity(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropHeightmapPixelError(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropBasemapDistance(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropLegacyShininess(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Terrain_Get_Custom_PropTreeLODBiasMultiplier(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Tilemap_Get_Custom_PropAnimationFrameRate(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single VideoPlayer_Get_Custom_PropTargetCameraAlpha(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single VideoPlayer_Get_Custom_PropPlaybackSpeed(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single VideoPlayer_Get_Custom_PropFrameRate(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single WindZone_Get_Custom_PropRadius(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single WindZone_Get_Custom_PropWindMain(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single WindZone_Get_Custom_PropWindTurbulence(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single WindZone_Get_Custom_PropWindPulseMagnitude(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single WindZone_Get_Custom_PropWindPulseFrequency(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Application_CUSTOM_GetStreamProgressForLevelByName(System.IntPtr levelName, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BillboardAsset_Get_Custom_PropWidth(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BillboardAsset_Get_Custom_PropHeight(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single BillboardAsset_Get_Custom_PropBottom(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Camera_Get_Custom_PropFieldOfView(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Camera_Get_Custom_PropNearClipPlane(System.IntPtr self, out System.Int64 __result__);
+      [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+      public static extern System.Single Camera_Get_Custom_PropFarClipPlane(System.IntPtr self, out System.Int64 __result__);
     }
   }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
 
@@ -855,6 +856,118 @@ namespace UnityEngineProxy
                 throw __ex;
             }
             return (System.Int32)(ret);
+        }
+
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbZone_Get_Custom_PropRoom(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbZone_Get_Custom_PropRoomHF(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbZone_Get_Custom_PropRoomLF(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbZone_Get_Custom_PropReflections(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbZone_Get_Custom_PropReverb(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioReverbFilter_Get_Custom_PropReverbPreset(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Microphone_CUSTOM_GetPosition(System.IntPtr deviceName, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 WebCamTexture_Get_Custom_PropRequestedWidth(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 WebCamTexture_Get_Custom_PropRequestedHeight(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 WebCamTexture_Get_Custom_PropVideoRotationAngle(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AudioMixer_Get_Custom_PropUpdateMode(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 GridLayout_Get_Custom_PropCellLayout(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 GridLayout_Get_Custom_PropCellSwizzle(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Grid_Get_Custom_PropCellLayout(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Grid_Get_Custom_PropCellSwizzle(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 NativeInputSystem_CUSTOM_ReportNewInputDevice(System.IntPtr descriptor, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 ParticleEmitter_Get_Custom_PropParticleCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 ParticleRenderer_Get_Custom_PropParticleRenderMode(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 ParticleRenderer_Get_Custom_PropUvAnimationXTile(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 ParticleRenderer_Get_Custom_PropUvAnimationYTile(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropBodyType(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropConstraints(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropInterpolation(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropSleepMode(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropCollisionDetectionMode(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_Get_Custom_PropAttachedColliderCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 EdgeCollider2D_Get_Custom_PropEdgeCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 EdgeCollider2D_Get_Custom_PropPointCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CapsuleCollider2D_Get_Custom_PropDirection(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CompositeCollider2D_Get_Custom_PropGeometryType(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CompositeCollider2D_Get_Custom_PropGenerationType(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CompositeCollider2D_Get_Custom_PropPathCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CompositeCollider2D_Get_Custom_PropPointCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 PolygonCollider2D_Get_Custom_PropPathCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 PolygonCollider2D_CUSTOM_GetTotalPointCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 HingeJoint2D_Get_Custom_PropLimitState(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SliderJoint2D_Get_Custom_PropLimitState(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Effector2D_Get_Custom_PropColliderMask(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 AreaEffector2D_Get_Custom_PropForceTarget(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 PointEffector2D_Get_Custom_PropForceSource(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 PointEffector2D_Get_Custom_PropForceTarget(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 PointEffector2D_Get_Custom_PropForceMode(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SpriteMask_Get_Custom_PropFrontSortingLayerID(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SpriteMask_Get_Custom_PropFrontSortingOrder(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SpriteMask_Get_Custom_PropBackSortingLayerID(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SpriteMask_Get_Custom_PropBackSortingOrder(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropHeightmapWidth(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropHeightmapHeight(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropInternal_heightmapResolution(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropDetailWidth(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropDetailHeight(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropDetailResolution(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropDetailResolutionPerPatch(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_Get_Custom_PropTreeInstanceCount(System.IntPtr self, out System.Int64 __result__);
         }
     }
 }

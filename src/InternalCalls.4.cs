@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnityEngineProxy
 {
@@ -783,6 +784,86 @@ namespace UnityEngineProxy
             
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handledSelf);
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handledOnPhotoModeStartedCallback);
+        }
+
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.IntPtr MeshReconstructionServer_CUSTOM_Internal_Create_Injected(System.Int64 self, System.IntPtr config, System.IntPtr status, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void MeshReconstructionServer_CUSTOM_Internal_GenerateSegmentAsync_Injected(System.IntPtr serverPtr, System.IntPtr gridIndex, System.IntPtr destinationMeshFilter, System.IntPtr destinationMeshCollider, System.Int64 onSegmentReady, [MarshalAs(UnmanagedType.U1)] System.Boolean provideNormals, [MarshalAs(UnmanagedType.U1)] System.Boolean provideColors, [MarshalAs(UnmanagedType.U1)] System.Boolean providePhysics, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VRTestMock_CUSTOM_INTERNAL_CALL_UpdateTrackedDevice(System.Int32 nodeType, System.IntPtr position, System.IntPtr rotation, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Grid_CUSTOM_INTERNAL_CALL_Swizzle(System.Int32 swizzle, System.IntPtr position, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Grid_CUSTOM_INTERNAL_CALL_InverseSwizzle(System.Int32 swizzle, System.IntPtr position, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PlayableGraph_CUSTOM_INTERNAL_CALL_GetRootPlayableInternal(System.Int32 index, System.IntPtr graph, System.IntPtr handle, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.LPWStr)]
+            public static extern System.String InputTracking_CUSTOM_GetNodeName(System.UInt64 uniqueID, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsAxisAlignedBox(System.Int64 self, System.IntPtr observer, System.IntPtr origin, System.IntPtr extents, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TouchScreenKeyboard_CUSTOM_TouchScreenKeyboard_InternalConstructorHelper(System.Int64 self, System.IntPtr arguments, System.IntPtr text, System.IntPtr textPlaceholder, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_INTERNAL_CALL_SetComputeVectorParam(System.Int64 self, System.IntPtr computeShader, System.IntPtr name, System.IntPtr val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsOrientedBox(System.Int64 self, System.IntPtr observer, System.IntPtr origin, System.IntPtr extents, System.IntPtr orientation, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SurfaceObserver_CUSTOM_INTERNAL_CALL_Internal_SetVolumeAsSphere(System.Int64 self, System.IntPtr observer, System.IntPtr origin, System.Single radiusMeters, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_SetComputeFloatParam(System.Int64 self, System.IntPtr computeShader, System.IntPtr name, System.Single val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SurfaceObserver_CUSTOM_Internal_SetVolumeAsFrustum(System.Int64 self, System.IntPtr observer, System.Int64 planes, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoCapture_CUSTOM_StopVideoMode_Internal(System.Int64 self, System.IntPtr videoCaptureObj, System.Int64 onVideoModeStoppedCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoCapture_CUSTOM_StopRecordingVideoToDisk_Internal(System.Int64 self, System.IntPtr videoCaptureObj, System.Int64 onStoppedRecordingVideoCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhotoCapture_CUSTOM_StopPhotoMode_Internal(System.Int64 self, System.IntPtr photoCaptureObj, System.Int64 onPhotoModeStoppedCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhotoCapture_CUSTOM_CapturePhotoToMemory_Internal(System.Int64 self, System.IntPtr photoCaptureObj, System.Int64 onCapturedPhotoToMemoryCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean SurfaceObserver_CUSTOM_Internal_AddToWorkQueue(System.IntPtr observer, System.Int64 onDataReady, System.Int32 surfaceId, System.IntPtr filter, System.IntPtr wa, System.IntPtr mc, System.Single trisPerCubicMeter, [MarshalAs(UnmanagedType.U1)] System.Boolean createColliderData, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 VideoCapture_CUSTOM_GetSupportedFrameRatesForResolution_Internal(System.Int32 resolutionWidth, System.Int32 resolutionHeight, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Light_CUSTOM_GetLights(System.Int32 type, System.Int32 layer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean VideoCapture_CUSTOM_IsRecording_Internal(System.Int64 self, System.IntPtr videoCaptureObj, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean GestureRecognizer_CUSTOM_Internal_IsCapturingGestures(System.Int64 self, System.IntPtr recognizer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Physics2D_CUSTOM_INTERNAL_CALL_IsTouching(System.Int64 collider, System.IntPtr contactFilter, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Collider2D_CUSTOM_INTERNAL_CALL_IsTouching(System.Int64 self, System.IntPtr contactFilter, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(System.Int64 self, System.IntPtr point, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(System.Int64 planes, System.IntPtr bounds, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoCapture_CUSTOM_INTERNAL_CALL_Instantiate_Internal([MarshalAs(UnmanagedType.U1)] System.Boolean showHolograms, System.Int64 onCreatedCallback, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhotoCapture_CUSTOM_INTERNAL_CALL_Instantiate_Internal([MarshalAs(UnmanagedType.U1)] System.Boolean showHolograms, System.Int64 onCreatedCallback, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoCapture_CUSTOM_StartVideoMode_Internal(System.Int64 self, System.IntPtr videoCaptureObj, System.Int32 audioState, System.Int64 onVideoModeStartedCallback, System.Single hologramOpacity, System.Single frameRate, System.Int32 cameraResolutionWidth, System.Int32 cameraResolutionHeight, System.Int32 pixelFormat, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoCapture_CUSTOM_StartRecordingVideoToDisk_Internal(System.Int64 self, System.IntPtr videoCaptureObj, System.IntPtr filename, System.Int64 onStartedRecordingVideoCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_Internal_SetComputeFloats(System.Int64 self, System.IntPtr computeShader, System.IntPtr name, System.Int64 values, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_Internal_SetComputeInts(System.Int64 self, System.IntPtr computeShader, System.IntPtr name, System.Int64 values, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhotoCapture_CUSTOM_StartPhotoMode_Internal(System.Int64 self, System.IntPtr photoCaptureObj, System.Int64 onPhotoModeStartedCallback, System.Single hologramOpacity, System.Single frameRate, System.Int32 cameraResolutionWidth, System.Int32 cameraResolutionHeight, System.Int32 pixelFormat, out System.Int64 __result__);
         }
     }
 }

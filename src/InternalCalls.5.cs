@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 using UnityEngine;
 
@@ -722,6 +723,94 @@ namespace UnityEngineProxy
                 throw ____exception;
             }
             return ____result;
+        }
+
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCircleNonAlloc(System.IntPtr point, System.Single radius, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsule(System.IntPtr point, System.IntPtr size, System.Int32 direction, System.Single angle, System.IntPtr contactFilter, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsuleAll(System.IntPtr point, System.IntPtr size, System.Int32 direction, System.Single angle, System.IntPtr contactFilter, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsuleNonAlloc(System.IntPtr point, System.IntPtr size, System.Int32 direction, System.Single angle, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(System.Int64 collider, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(System.Int64 collider, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(System.Int64 collider, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderColliderContacts(System.Int64 collider1, System.Int64 collider2, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Rigidbody2D_CUSTOM_INTERNAL_CALL_Cast(System.IntPtr self, System.IntPtr direction, System.Int64 results, System.Single distance, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Rigidbody2D_CUSTOM_Distance(System.IntPtr distance, System.IntPtr self, System.Int64 collider, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Rigidbody2D_CUSTOM_AddTorque(System.IntPtr self, System.Single torque, System.Int32 mode, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(System.Int64 self, System.IntPtr direction, System.Single distance, System.IntPtr contactFilter, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(System.Int64 self, System.IntPtr direction, System.IntPtr contactFilter, System.Single distance, [MarshalAs(UnmanagedType.U1)] System.Boolean ignoreSiblingColliders, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 CompositeCollider2D_CUSTOM_Internal_GetPath(System.IntPtr self, System.Int32 index, System.Int64 points, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Collision2D_CUSTOM_CreateCollisionContacts(System.Int64 collider, System.Int64 otherCollider, System.IntPtr rigidbody, System.IntPtr otherRigidbody, [MarshalAs(UnmanagedType.U1)] System.Boolean enabled, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint2D_CUSTOM_Internal_GetReactionForce(System.IntPtr joint, System.Single timeStep, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(System.IntPtr axis, System.Single angle, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single TerrainData_CUSTOM_GetHeight(System.IntPtr self, System.Int32 x, System.Int32 y, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single Mesh_CUSTOM_GetBlendShapeFrameWeight(System.IntPtr self, System.Int32 shapeIndex, System.Int32 frameIndex, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single TerrainData_CUSTOM_GetInterpolatedHeight(System.IntPtr self, System.Single x, System.Single y, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single TerrainData_CUSTOM_GetSteepness(System.IntPtr self, System.Single x, System.Single y, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TerrainData_CUSTOM_Internal_SetHeights(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 width, System.Int32 height, System.Int64 heights, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 width, System.Int32 height, System.Int64 heights, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TerrainData_CUSTOM_Internal_SetAlphamaps(System.IntPtr self, System.Int32 x, System.Int32 y, System.Int32 width, System.Int32 height, System.Int64 map, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TerrainData_CUSTOM_INTERNAL_CALL_GetInterpolatedNormal(System.IntPtr self, System.Single x, System.Single y, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture2D_CUSTOM_INTERNAL_CALL_GetPixelBilinear(System.IntPtr self, System.Single u, System.Single v, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 TerrainData_CUSTOM_GetDetailLayer(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 width, System.Int32 height, System.Int32 layer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Texture2D_CUSTOM_GetPixels(System.IntPtr self, System.Int32 x, System.Int32 y, System.Int32 blockWidth, System.Int32 blockHeight, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void TerrainData_CUSTOM_Internal_SetDetailLayer(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 totalWidth, System.Int32 totalHeight, System.Int32 detailIndex, System.Int64 data, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(System.IntPtr self, System.IntPtr position, System.Single radius, System.Int32 prototypeIndex, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Terrain_CUSTOM_SetNeighbors(System.IntPtr self, System.IntPtr left, System.IntPtr top, System.IntPtr right, System.IntPtr bottom, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Tile_CUSTOM_UpdateImageAndText(System.IntPtr tileId, System.IntPtr medium, System.IntPtr wide, System.IntPtr large, System.IntPtr text, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Tilemap_CUSTOM_INTERNAL_CALL_SetTileAssetsBlock(System.IntPtr self, System.IntPtr position, System.IntPtr blockDimensions, System.Int64 tileArray, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Graphics_CUSTOM_Internal_BlitMultiTap(System.IntPtr source, System.IntPtr dest, System.IntPtr mat, System.Int64 offsets, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Tilemap_CUSTOM_INTERNAL_CALL_BoxFill(System.IntPtr self, System.IntPtr position, System.IntPtr tile, System.Int32 startX, System.Int32 startY, System.Int32 endX, System.Int32 endY, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 VideoPlayer_Get_Custom_PropFrame(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Profiler_CUSTOM_GetRuntimeMemorySizeLong(System.IntPtr o, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void VideoPlayer_Set_Custom_PropFrame(System.IntPtr self, System.Int64 paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.UInt64 VideoPlayer_Get_Custom_PropFrameCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.UInt64 VideoClip_Get_Custom_PropFrameCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.UInt16 VideoPlayer_Get_Custom_PropAudioTrackCount(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.UInt16 VideoPlayer_Get_Custom_PropControlledAudioTrackCount(System.IntPtr self, out System.Int64 __result__);
         }
     }
 }

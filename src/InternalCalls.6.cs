@@ -1,6 +1,7 @@
 namespace UnityEngineProxy
 {
     using System;
+    using System.Runtime.InteropServices;
     using WinRTBridge;
 
     public static partial class InternalCalls
@@ -964,6 +965,102 @@ namespace UnityEngineProxy
 
                 return;
             }
+        }
+
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetDoubleField(System.IntPtr obj, System.IntPtr fieldID, System.Double val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetStaticDoubleField(System.IntPtr clazz, System.IntPtr fieldID, System.Double val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObjectArray(System.Int32 size, System.IntPtr clazz, System.IntPtr obj, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Byte AndroidJNI_CUSTOM_GetByteArrayElement(System.IntPtr array, System.Int32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.UInt16 AndroidJNI_CUSTOM_GetCharArrayElement(System.IntPtr array, System.Int32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int16 AndroidJNI_CUSTOM_GetShortArrayElement(System.IntPtr array, System.Int32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AndroidJNI_CUSTOM_GetLongArrayElement(System.IntPtr array, System.Int32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Double AndroidJNI_CUSTOM_GetDoubleArrayElement(System.IntPtr array, System.Int32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetBooleanArrayElement(System.IntPtr array, System.Int32 index, System.Byte val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetByteArrayElement(System.IntPtr array, System.Int32 index, System.SByte val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetCharArrayElement(System.IntPtr array, System.Int32 index, [MarshalAs(UnmanagedType.U2)] System.Char val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetShortArrayElement(System.IntPtr array, System.Int32 index, System.Int16 val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetLongArrayElement(System.IntPtr array, System.Int32 index, System.Int64 val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AndroidJNI_CUSTOM_SetDoubleArrayElement(System.IntPtr array, System.Int32 index, System.Double val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromFileAsync(System.IntPtr path, System.UInt32 crc, System.UInt64 offset, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromFile(System.IntPtr path, System.UInt32 crc, System.UInt64 offset, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromMemoryAsync(System.Int64 binary, System.UInt32 crc, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromMemory(System.Int64 binary, System.UInt32 crc, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromStreamAsyncInternal(System.Int64 stream, System.UInt32 crc, System.UInt32 managedReadBufferSize, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadFromStreamInternal(System.Int64 stream, System.UInt32 crc, System.UInt32 managedReadBufferSize, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_Load(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadAsync(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadAsset_Internal(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadAssetAsync_Internal(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(System.IntPtr self, System.IntPtr name, System.Int32 type, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Cache_CUSTOM_GetSpaceFreeInternal(System.Int32 handle, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Cache_CUSTOM_GetMaximumDiskSpaceAvailableInternal(System.Int32 handle, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Cache_CUSTOM_GetCachingDiskSpaceUsedInternal(System.Int32 handle, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Cache_CUSTOM_SetMaximumDiskSpaceAvailableInternal(System.Int32 handle, System.Int64 paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Caching_Set_Custom_PropMaximumAvailableDiskSpace(System.Int64 paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Caching_CUSTOM_INTERNAL_CALL_AddCache_Internal(System.IntPtr cachePath, [MarshalAs(UnmanagedType.U1)] System.Boolean isReadonly, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix(System.IntPtr proj, [MarshalAs(UnmanagedType.U1)] System.Boolean renderIntoTexture, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Camera_CUSTOM_INTERNAL_CALL_CalculateFrustumCornersInternal(System.IntPtr self, System.IntPtr viewport, System.Single z, System.Int32 eye, System.Int64 outCorners, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Component_CUSTOM_SendMessageUpwards(System.IntPtr self, System.IntPtr methodName, System.Int64 paramValue, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Component_CUSTOM_SendMessage(System.IntPtr self, System.IntPtr methodName, System.Int64 paramValue, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Component_CUSTOM_BroadcastMessage(System.IntPtr self, System.IntPtr methodName, System.Int64 parameter, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void GameObject_CUSTOM_SendMessageUpwards(System.IntPtr self, System.IntPtr methodName, System.Int64 paramValue, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void GameObject_CUSTOM_SendMessage(System.IntPtr self, System.IntPtr methodName, System.Int64 paramValue, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void GameObject_CUSTOM_BroadcastMessage(System.IntPtr self, System.IntPtr methodName, System.Int64 parameter, System.Int32 options, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ScriptableRenderContext_CUSTOM_DrawRenderersWithStateMap_Internal(System.IntPtr self, System.IntPtr settings, System.Int64 array, System.Int32 length, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ComputeShader_CUSTOM_SetTextureFromGlobal(System.IntPtr self, System.Int32 kernelIndex, System.Int32 nameID, System.Int32 globalTextureNameID, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Display_CUSTOM_ActivateDisplayImpl(System.IntPtr nativeDisplay, System.Int32 width, System.Int32 height, System.Int32 refreshRate, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SparseTexture_CUSTOM_UnloadTile(System.IntPtr self, System.Int32 tileX, System.Int32 tileY, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ComputeShader_CUSTOM_SetBuffer(System.IntPtr self, System.Int32 kernelIndex, System.Int32 nameID, System.Int64 buffer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ComputeShader_CUSTOM_Dispatch(System.IntPtr self, System.Int32 kernelIndex, System.Int32 threadGroupsX, System.Int32 threadGroupsY, System.Int32 threadGroupsZ, out System.Int64 __result__);
         }
     }
 }

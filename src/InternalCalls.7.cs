@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -740,5 +741,101 @@ namespace UnityEngineProxy
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleindirectBufferPtr);
         }
 
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture3D_CUSTOM_Internal_Create(System.Int64 mono, System.Int32 width, System.Int32 height, System.Int32 depth, System.Int32 format, [MarshalAs(UnmanagedType.U1)] System.Boolean mipmap, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SparseTexture_CUSTOM_Internal_Create(System.Int64 mono, System.Int32 width, System.Int32 height, System.Int32 format, System.Int32 mipCount, [MarshalAs(UnmanagedType.U1)] System.Boolean linear, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture2DArray_CUSTOM_Internal_Create(System.Int64 mono, System.Int32 width, System.Int32 height, System.Int32 depth, System.Int32 format, [MarshalAs(UnmanagedType.U1)] System.Boolean mipmap, [MarshalAs(UnmanagedType.U1)] System.Boolean linear, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CubemapArray_CUSTOM_Internal_Create(System.Int64 mono, System.Int32 faceSize, System.Int32 cubemapCount, System.Int32 format, [MarshalAs(UnmanagedType.U1)] System.Boolean mipmap, [MarshalAs(UnmanagedType.U1)] System.Boolean linear, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CubemapArray_CUSTOM_SetPixels(System.IntPtr self, System.Int64 colors, System.Int32 face, System.Int32 arrayElement, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CubemapArray_CUSTOM_SetPixels32(System.IntPtr self, System.Int64 colors, System.Int32 face, System.Int32 arrayElement, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingleWithParent(System.IntPtr data, System.IntPtr parent, System.IntPtr pos, System.IntPtr rot, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.LPWStr)]
+            public static extern System.String Hash128_CUSTOM_Internal_Hash128ToString(System.UInt32 d0, System.UInt32 d1, System.UInt32 d2, System.UInt32 d3, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.IntPtr UnsafeUtility_CUSTOM_Malloc(System.Int32 size, System.Int32 alignment, System.Int32 label, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.IntPtr Native_CUSTOM_CSSNodeNew(out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Native_CUSTOM_CSSNodeInsertChild(System.IntPtr node, System.IntPtr child, System.UInt32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.IntPtr Native_CUSTOM_CSSNodeGetChild(System.IntPtr node, System.UInt32 index, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Native_CUSTOM_CSSNodeCalculateLayout(System.IntPtr node, System.Single availableWidth, System.Single availableHeight, System.Int32 parentDirection, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int32 SpriteAtlas_CUSTOM_GetSpritesByName(System.IntPtr self, System.Int64 sprites, System.IntPtr name, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Profiler_CUSTOM_SetTempAllocatorRequestedSize(System.UInt32 size, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Application_CUSTOM_InternalTryInvokeOnAppThread(System.Int64 item, [MarshalAs(UnmanagedType.U1)] System.Boolean waitUntilDone, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Application_CUSTOM_InternalTryInvokeOnUIThread(System.Int64 item, [MarshalAs(UnmanagedType.U1)] System.Boolean waitUntilDone, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Launcher_CUSTOM_LaunchFile(System.Int32 folder, System.IntPtr relativeFilePath, [MarshalAs(UnmanagedType.U1)] System.Boolean showWarning, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.LPWStr)]
+            public static extern System.String Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTile(System.Int64 sargs, System.Int64 bargs, System.IntPtr backgroundColor, System.Int32 foregroundText, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.LPWStr)]
+            public static extern System.String Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTilePoint(System.Int64 sargs, System.Int64 bargs, System.IntPtr backgroundColor, System.Int32 foregroundText, System.IntPtr pos, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.LPWStr)]
+            public static extern System.String Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTileArea(System.Int64 sargs, System.Int64 bargs, System.IntPtr backgroundColor, System.Int32 foregroundText, System.IntPtr area, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean Toast_CUSTOM_GetDismissed(System.Int32 id, [MarshalAs(UnmanagedType.U1)] System.Boolean byUser, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhraseRecognizer_CUSTOM_INTERNAL_CALL_CreateFromKeywords(System.Int64 self, System.Int64 keywords, System.Int32 minimumConfidence, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhraseRecognizer_CUSTOM_INTERNAL_CALL_CreateFromGrammarFile(System.Int64 self, System.IntPtr grammarFilePath, System.Int32 minimumConfidence, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_IssuePluginEventAndDataInternal(System.Int64 self, System.IntPtr callback, System.Int32 eventID, System.IntPtr data, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void DictationRecognizer_CUSTOM_INTERNAL_CALL_Create(System.Int64 self, System.Int32 minimumConfidence, System.Int32 topicConstraint, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ScriptableRenderContext_CUSTOM_BeginRenderPassInternal(System.IntPtr _self, System.Int32 w, System.Int32 h, System.Int32 samples, System.Int64 colors, System.IntPtr depth, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ScriptableRenderContext_CUSTOM_BeginSubPassInternal(System.IntPtr _self, System.Int64 colors, System.Int64 inputs, [MarshalAs(UnmanagedType.U1)] System.Boolean readOnlyDepth, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean CullResults_CUSTOM_ComputeSpotShadowMatricesAndCullingPrimitives(System.IntPtr cullResults, System.Int32 activeLightIndex, System.IntPtr viewMatrix, System.IntPtr projMatrix, System.IntPtr shadowSplitData, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean CullResults_CUSTOM_ComputePointShadowMatricesAndCullingPrimitives(System.IntPtr cullResults, System.Int32 activeLightIndex, System.Int32 cubemapFace, System.Single fovBias, System.IntPtr viewMatrix, System.IntPtr projMatrix, System.IntPtr shadowSplitData, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean CullResults_CUSTOM_INTERNAL_CALL_ComputeDirectionalShadowMatricesAndCullingPrimitives(System.IntPtr cullResults, System.Int32 activeLightIndex, System.Int32 splitIndex, System.Int32 splitCount, System.IntPtr splitRatio, System.Int32 shadowResolution, System.Single shadowNearPlaneOffset, System.IntPtr viewMatrix, System.IntPtr projMatrix, System.IntPtr shadowSplitData, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 SceneManager_CUSTOM_LoadSceneAsyncNameIndexInternal(System.IntPtr sceneName, System.Int32 sceneBuildIndex, [MarshalAs(UnmanagedType.U1)] System.Boolean isAdditive, [MarshalAs(UnmanagedType.U1)] System.Boolean mustCompleteNextFrame, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 SceneManager_CUSTOM_UnloadSceneNameIndexInternal(System.IntPtr sceneName, System.Int32 sceneBuildIndex, [MarshalAs(UnmanagedType.U1)] System.Boolean immediately, System.IntPtr outSuccess, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean PlayableGraph_CUSTOM_INTERNAL_CALL_ConnectInternal(System.IntPtr graph, System.IntPtr source, System.Int32 sourceOutputPort, System.IntPtr destination, System.Int32 destinationInputPort, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean PlayableGraph_CUSTOM_INTERNAL_CALL_GetOutputByTypeInternal(System.IntPtr graph, System.Int32 outputType, System.Int32 index, System.IntPtr handle, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_SetComputeIntParam(System.Int64 self, System.IntPtr computeShader, System.IntPtr name, System.Int32 val, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_Internal_SetComputeTextureParam(System.Int64 self, System.IntPtr computeShader, System.Int32 kernelIndex, System.IntPtr name, System.IntPtr rt, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_SetComputeBufferParam(System.Int64 self, System.IntPtr computeShader, System.Int32 kernelIndex, System.IntPtr name, System.Int64 buffer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_Internal_DispatchCompute(System.Int64 self, System.IntPtr computeShader, System.Int32 kernelIndex, System.Int32 threadGroupsX, System.Int32 threadGroupsY, System.Int32 threadGroupsZ, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_Internal_DispatchComputeIndirect(System.Int64 self, System.IntPtr computeShader, System.Int32 kernelIndex, System.Int64 indirectBuffer, System.UInt32 argsOffset, out System.Int64 __result__);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnityEngineProxy
 {
@@ -750,6 +751,117 @@ namespace UnityEngineProxy
                 throw exceptionManaged;
             }
             return returnValue;
+        }
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioSource_Get_Custom_PropMinDistance(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioSource_Get_Custom_PropMaxDistance(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioSource_Get_Custom_PropMinVolume(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioSource_Get_Custom_PropMaxVolume(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioSource_Get_Custom_PropRolloffFactor(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropMinDistance(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropMaxDistance(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropDecayTime(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropDecayHFRatio(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropReflectionsDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropReverbDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropHFReference(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropLFReference(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropDiffusion(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbZone_Get_Custom_PropDensity(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioLowPassFilter_Get_Custom_PropCutoffFrequency(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioLowPassFilter_Get_Custom_PropLowpassResonanceQ(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioHighPassFilter_Get_Custom_PropCutoffFrequency(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioHighPassFilter_Get_Custom_PropHighpassResonanceQ(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioDistortionFilter_Get_Custom_PropDistortionLevel(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioEchoFilter_Get_Custom_PropDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioEchoFilter_Get_Custom_PropDecayRatio(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioEchoFilter_Get_Custom_PropDryMix(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioEchoFilter_Get_Custom_PropWetMix(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropDryMix(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropWetMix1(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropWetMix2(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropWetMix3(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropRate(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropDepth(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioChorusFilter_Get_Custom_PropFeedback(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropDryLevel(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropRoom(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropRoomHF(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropDecayTime(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropDecayHFRatio(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropReflectionsLevel(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropReflectionsDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropReverbLevel(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropReverbDelay(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropDiffusion(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropDensity(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropHfReference(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropRoomLF(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single AudioReverbFilter_Get_Custom_PropLfReference(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single MovieTexture_Get_Custom_PropDuration(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single WebCamTexture_Get_Custom_PropRequestedFPS(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMinSize(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMaxSize(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMinEnergy(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMaxEnergy(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMinEmission(System.IntPtr self, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Single ParticleEmitter_Get_Custom_PropMaxEmission(System.IntPtr self, out System.Int64 __result__);
         }
     }
 }

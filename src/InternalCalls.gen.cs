@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
 using WinRTBridge;
 using Windows.Foundation;
@@ -584,6 +585,101 @@ namespace UnityEngineProxy
         	}
         	var __ret = GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);
         	return __ret;        }
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PhotoCapture_CUSTOM_CapturePhotoToDisk_Internal(System.Int64 self, System.IntPtr photoCaptureObj, System.IntPtr filename, System.Int32 fileOutputFormat, System.Int64 onCapturedPhotoToDiskCallback, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void WorldAnchorTransferBatch_CUSTOM_ExportAsync_Internal(System.IntPtr transferBatch, System.Int64 onDataAvailable, System.Int64 onComplete, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Tilemap_CUSTOM_SetTileAssets(System.IntPtr self, System.Int64 positionArray, System.Int64 tileArray, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Sprite_CUSTOM_OverrideGeometry(System.IntPtr self, System.Int64 vertices, System.Int64 triangles, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void SphericalHarmonicsL2_CUSTOM_Evaluate(System.IntPtr self, System.Int64 directions, System.Int64 results, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void WorldAnchorTransferBatch_CUSTOM_ImportAsync_Internal(System.Int64 serializedData, System.Int32 offset, System.Int32 length, System.Int64 onComplete, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Double AudioSettings_Get_Custom_PropDspTime(out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Double NativeInputSystem_Get_Custom_PropZeroEventTime(out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioSettings_CUSTOM_SetDSPBufferSize(System.Int32 bufferLength, System.Int32 numBuffers, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Physics2D_CUSTOM_SetLayerCollisionMask(System.Int32 layer, System.Int32 layerMask, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Application_CUSTOM_SetStackTraceLogType(System.Int32 logType, System.Int32 stackTraceType, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Cache_CUSTOM_SetExpirationDelay(System.Int32 handle, System.Int32 expiration, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Shader_CUSTOM_SetGlobalIntImpl(System.Int32 nameID, System.Int32 paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(System.Int32 forcedMin, System.Int32 globalMax, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void GraphicsSettings_CUSTOM_SetShaderMode(System.Int32 type, System.Int32 mode, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean AudioClip_CUSTOM_GetData(System.IntPtr self, System.Int64 data, System.Int32 offsetSamples, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean AudioClip_CUSTOM_SetData(System.IntPtr self, System.Int64 data, System.Int32 offsetSamples, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioClip_CUSTOM_Init_Internal(System.IntPtr self, System.IntPtr name, System.Int32 lengthSamples, System.Int32 channels, System.Int32 frequency, [MarshalAs(UnmanagedType.U1)] System.Boolean stream, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioListener_CUSTOM_GetSpectrumDataHelper(System.Int64 samples, System.Int32 channel, System.Int32 window, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioSource_CUSTOM_Play(System.IntPtr self, System.UInt64 delay, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioSource_CUSTOM_SetCustomCurve(System.IntPtr self, System.Int32 type, System.Int64 curve, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void PolygonCollider2D_CUSTOM_SetPath(System.IntPtr self, System.Int32 index, System.Int64 points, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Camera_CUSTOM_AddCommandBuffer(System.IntPtr self, System.Int32 evt, System.Int64 buffer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Camera_CUSTOM_RemoveCommandBuffer(System.IntPtr self, System.Int32 evt, System.Int64 buffer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Component_CUSTOM_GetComponentsForListInternal(System.IntPtr self, System.Int32 searchType, System.Int64 resultList, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ComputeShader_CUSTOM_Internal_SetFloats(System.IntPtr self, System.Int32 nameID, System.Int64 values, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ComputeShader_CUSTOM_Internal_SetInts(System.IntPtr self, System.Int32 nameID, System.Int64 values, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Light_CUSTOM_RemoveCommandBuffer(System.IntPtr self, System.Int32 evt, System.Int64 buffer, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Material_CUSTOM_SetBufferImpl(System.IntPtr self, System.Int32 nameID, System.Int64 paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(System.IntPtr shader, System.Int32 passType, System.Int64 keywords, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioSource_CUSTOM_GetSpectrumDataHelper(System.IntPtr self, System.Int64 samples, System.Int32 channel, System.Int32 window, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Cubemap_CUSTOM_SetPixels(System.IntPtr self, System.Int64 colors, System.Int32 face, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture2DArray_CUSTOM_SetPixels(System.IntPtr self, System.Int64 colors, System.Int32 arrayElement, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Texture2DArray_CUSTOM_SetPixels32(System.IntPtr self, System.Int64 colors, System.Int32 arrayElement, System.Int32 miplevel, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean AudioSource_CUSTOM_SetSpatializerFloat(System.IntPtr self, System.Int32 index, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            [return: MarshalAs(UnmanagedType.U1)]
+            public static extern System.Boolean AudioSource_CUSTOM_SetAmbisonicDecoderFloat(System.IntPtr self, System.Int32 index, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 Microphone_CUSTOM_Start(System.IntPtr deviceName, [MarshalAs(UnmanagedType.U1)] System.Boolean loop, System.Int32 lengthSec, System.Int32 frequency, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(System.Int64 self, System.IntPtr scriptingDevice, System.Int32 requestedWidth, System.Int32 requestedHeight, System.Int32 maxFramerate, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Graphics_CUSTOM_Internal_SetMRTSimple(System.Int64 colorSA, System.IntPtr depth, System.Int32 mip, System.Int32 face, System.Int32 depthSlice, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CommandBuffer_CUSTOM_SetRenderTarget_Single(System.Int64 self, System.IntPtr rt, System.Int32 mipLevel, System.Int32 cubemapFace, System.Int32 depthSlice, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 WebCamTexture_CUSTOM_GetPixels(System.IntPtr self, System.Int32 x, System.Int32 y, System.Int32 blockWidth, System.Int32 blockHeight, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 TerrainData_CUSTOM_GetHeights(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 width, System.Int32 height, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 TerrainData_CUSTOM_GetSupportedLayers(System.IntPtr self, System.Int32 xBase, System.Int32 yBase, System.Int32 totalWidth, System.Int32 totalHeight, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern System.Int64 TerrainData_CUSTOM_GetAlphamaps(System.IntPtr self, System.Int32 x, System.Int32 y, System.Int32 width, System.Int32 height, out System.Int64 __result__);
+        }
     }
 }
 #pragma warning restore 0169

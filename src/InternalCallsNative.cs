@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using WinRTBridge;
 
 using UnityEngine;
@@ -614,6 +615,111 @@ namespace UnityEngineProxy
             }
         }
 
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_Set_Custom_PropConnectedBody(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_get_axis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_set_axis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_get_anchor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_set_anchor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_get_connectedAnchor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_set_connectedAnchor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_get_currentForce(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void Joint_CUSTOM_INTERNAL_get_currentTorque(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_get_motor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_set_motor(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_get_limits(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_set_limits(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_get_spring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void HingeJoint_CUSTOM_INTERNAL_set_spring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_swingAxis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_swingAxis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_swingLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_get_swing2Limit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void CharacterJoint_CUSTOM_INTERNAL_set_swing2Limit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxis(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZLimitSpring(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_lowAngularXLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_lowAngularXLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_highAngularXLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_highAngularXLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_angularZLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_angularZLimit(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_targetPosition(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_targetPosition(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_targetVelocity(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_targetVelocity(System.IntPtr self, System.IntPtr paramValue, out System.Int64 __result__);
+        }
     }
 
 }

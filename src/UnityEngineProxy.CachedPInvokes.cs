@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Object = UnityEngine.Object;
 
 namespace UnityEngineProxy
@@ -790,6 +791,115 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandle);
                 throw pinvokeException;
             }
+        }
+        internal unsafe static partial class PInvokeCalls
+        {
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropMaxDistance(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropDecayTime(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropDecayHFRatio(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropReflectionsDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropReverbDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropHFReference(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropLFReference(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropDiffusion(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbZone_Set_Custom_PropDensity(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioLowPassFilter_Set_Custom_PropCutoffFrequency(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioLowPassFilter_Set_Custom_PropLowpassResonanceQ(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioHighPassFilter_Set_Custom_PropCutoffFrequency(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioHighPassFilter_Set_Custom_PropHighpassResonanceQ(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioDistortionFilter_Set_Custom_PropDistortionLevel(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioEchoFilter_Set_Custom_PropDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioEchoFilter_Set_Custom_PropDecayRatio(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioEchoFilter_Set_Custom_PropDryMix(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioEchoFilter_Set_Custom_PropWetMix(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropDryMix(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropWetMix1(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropWetMix2(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropWetMix3(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropRate(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropDepth(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioChorusFilter_Set_Custom_PropFeedback(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropDryLevel(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropRoom(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropRoomHF(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropDecayTime(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropDecayHFRatio(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropReflectionsLevel(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropReflectionsDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropReverbLevel(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropReverbDelay(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropDiffusion(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropDensity(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropHfReference(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropRoomLF(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioReverbFilter_Set_Custom_PropLfReference(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void WebCamTexture_Set_Custom_PropRequestedFPS(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void AudioMixerSnapshot_CUSTOM_TransitionTo(System.IntPtr self, System.Single timeToReach, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMinSize(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMaxSize(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMinEnergy(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMaxEnergy(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMinEmission(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropMaxEmission(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropEmitterVelocityScale(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropAngularVelocity(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_Set_Custom_PropRndAngularVelocity(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleEmitter_CUSTOM_Simulate(System.IntPtr self, System.Single deltaTime, out System.Int64 __result__);
+            [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+            public static extern void ParticleAnimator_Set_Custom_PropSizeGrow(System.IntPtr self, System.Single paramValue, out System.Int64 __result__);
         }
 	}
 }
