@@ -35,10 +35,9 @@ static void append(const char *format, ...)
 {
     va_list args;
     va_start(args, format);
-    int written = vsnprintf(line + line_length, sizeof line - line_length, format, args);
+    vsnprintf(line + line_length, sizeof line - line_length, format, args);
     va_end(args);
-    if (written > 0)
-        line_length += (size_t)written < sizeof line - line_length ? (size_t)written : sizeof line - line_length - 1;
+    line_length += strlen(line + line_length);
 }
 
 static void engine_begin(const char *entry)
