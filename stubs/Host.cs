@@ -10,19 +10,19 @@ namespace EngineStub
 {
     public static unsafe class Host
     {
-        private static readonly Lazy<IntPtr> engine = new Lazy<IntPtr>(Load);
+        // The engine's engine_last_line, found once the engine is loaded.
+        private static readonly Lazy<IntPtr> lastLine = new Lazy<IntPtr>(Load);
 
         // Starts the engine stand-in; later calls find it started.
         public static void Start()
         {
-            _ = engine.Value;
+            _ = lastLine.Value;
         }
 
         // The line that the engine wrote for the last call made on this thread.
         public static string LastLine()
         {
-            var lastLine = (delegate* unmanaged<IntPtr>)NativeLibrary.GetExport(engine.Value, "engine_last_line");
-            return Marshal.PtrToStringUTF8(lastLine());
+            return Marshal.PtrToStringUTF8(((delegate* unmanaged<IntPtr>)lastLine.Value)());
         }
 
         private static IntPtr Load()
@@ -31,7 +31,7 @@ namespace EngineStub
             var setErrorCallback = (delegate* unmanaged<delegate* unmanaged<IntPtr, long>, void>)NativeLibrary.GetExport(library, "engine_set_error_callback");
             setErrorCallback(&NullReference);
             NativeLibrary.SetDllImportResolver(Assembly.Load("UnityEngineProxy"), (name, assembly, searchPath) => library);
-            return library;
+            return NativeLibrary.GetExport(library, "engine_last_line");
         }
 
         [UnmanagedCallersOnly]
