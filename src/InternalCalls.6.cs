@@ -272,11 +272,10 @@ namespace UnityEngineProxy
                 fixed (char* __path = path)
                 {
                     long __exceptionMarshaled = 0;
-                    // The native result is turned into an object before the exception slot is
-                    // checked, so a failing call still goes through GCHandleToObject with whatever
-                    // handle value native returned; only the exception, not this value, decides
-                    // whether the method returns.
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromFileAsync(new IntPtr(__path), crc, offset, out __exceptionMarshaled));
+                    // The native result is turned into an object only after the exception slot is
+                    // checked, so a failing call never passes whatever handle value native
+                    // returned to GCHandleToObject.
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromFileAsync(new IntPtr(__path), crc, offset, out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         // The exception object has to be fetched from its handle before the handle
@@ -289,7 +288,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -301,7 +300,7 @@ namespace UnityEngineProxy
                 fixed (char* __path = path)
                 {
                     long __exceptionMarshaled = 0;
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromFile(new IntPtr(__path), crc, offset, out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromFile(new IntPtr(__path), crc, offset, out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -309,7 +308,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -326,7 +325,7 @@ namespace UnityEngineProxy
                 // The byte data goes through ArrayToGCHandle and, unlike retained objects, no
                 // release follows in this method. Whatever ArrayToGCHandle returns is left as it
                 // is after the call.
-                Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromMemoryAsync(GCHandledObjects.ArrayToGCHandle(binary), crc, out __exceptionMarshaled));
+                long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromMemoryAsync(GCHandledObjects.ArrayToGCHandle(binary), crc, out __exceptionMarshaled);
                 if (__exceptionMarshaled != 0)
                 {
                     System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -334,7 +333,7 @@ namespace UnityEngineProxy
                     throw __e;
                 }
 
-                return __ret;
+                return GCHandledObjects.GCHandleToObject(__ret);
             }
         }
 
@@ -343,7 +342,7 @@ namespace UnityEngineProxy
             unsafe
             {
                 long __exceptionMarshaled = 0;
-                Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromMemory(GCHandledObjects.ArrayToGCHandle(binary), crc, out __exceptionMarshaled));
+                long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromMemory(GCHandledObjects.ArrayToGCHandle(binary), crc, out __exceptionMarshaled);
                 if (__exceptionMarshaled != 0)
                 {
                     System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -351,7 +350,7 @@ namespace UnityEngineProxy
                     throw __e;
                 }
 
-                return __ret;
+                return GCHandledObjects.GCHandleToObject(__ret);
             }
         }
 
@@ -363,7 +362,7 @@ namespace UnityEngineProxy
                 // stays reachable while native code reads from it through that handle.
                 long __stream_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(stream);
                 long __exceptionMarshaled = 0;
-                Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromStreamAsyncInternal(__stream_gcHandlePtr, crc, managedReadBufferSize, out __exceptionMarshaled));
+                long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromStreamAsyncInternal(__stream_gcHandlePtr, crc, managedReadBufferSize, out __exceptionMarshaled);
                 if (__exceptionMarshaled != 0)
                 {
                     System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -378,7 +377,7 @@ namespace UnityEngineProxy
                 // On success the stream handle is released only after the native call has
                 // returned, so native code must not keep it past this point.
                 GCHandledObjects.FreeRetainedGCHandledObject(__stream_gcHandlePtr);
-                return __ret;
+                return GCHandledObjects.GCHandleToObject(__ret);
             }
         }
 
@@ -390,7 +389,7 @@ namespace UnityEngineProxy
                 // stream handle is held only for the length of the synchronous call.
                 long __stream_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(stream);
                 long __exceptionMarshaled = 0;
-                Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromStreamInternal(__stream_gcHandlePtr, crc, managedReadBufferSize, out __exceptionMarshaled));
+                long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadFromStreamInternal(__stream_gcHandlePtr, crc, managedReadBufferSize, out __exceptionMarshaled);
                 if (__exceptionMarshaled != 0)
                 {
                     System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -405,7 +404,7 @@ namespace UnityEngineProxy
                 // The stream handle is released once the call succeeds. The returned object is
                 // resolved from its own handle, not from this one.
                 GCHandledObjects.FreeRetainedGCHandledObject(__stream_gcHandlePtr);
-                return __ret;
+                return GCHandledObjects.GCHandleToObject(__ret);
             }
         }
 
@@ -423,7 +422,7 @@ namespace UnityEngineProxy
                     // non-null value that is not a UnityEngine.Object makes the cast throw
                     // InvalidCastException before native code runs. The type travels as a type id,
                     // not as a managed object.
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_Load(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_Load(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -431,7 +430,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -443,7 +442,7 @@ namespace UnityEngineProxy
                 fixed (char* __name = name)
                 {
                     long __exceptionMarshaled = 0;
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAsync(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAsync(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -451,7 +450,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -463,7 +462,7 @@ namespace UnityEngineProxy
                 fixed (char* __name = name)
                 {
                     long __exceptionMarshaled = 0;
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAsset_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAsset_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -471,7 +470,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -483,7 +482,7 @@ namespace UnityEngineProxy
                 fixed (char* __name = name)
                 {
                     long __exceptionMarshaled = 0;
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetAsync_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetAsync_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -491,7 +490,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
@@ -506,7 +505,7 @@ namespace UnityEngineProxy
                     // Unlike the other load wrappers, this result is resolved with
                     // GCHandleToPinnedArrayObject, because native code hands back an array through
                     // a pinned handle. Changing it to GCHandleToObject would break that pairing.
-                    Object __ret = GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -514,7 +513,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToPinnedArrayObject(__ret);
                 }
             }
         }
@@ -526,7 +525,7 @@ namespace UnityEngineProxy
                 fixed (char* __name = name)
                 {
                     long __exceptionMarshaled = 0;
-                    Object __ret = GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled));
+                    long __ret = InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name), TypeInformation.GetTypeIdFromType(type), out __exceptionMarshaled);
                     if (__exceptionMarshaled != 0)
                     {
                         System.Exception __e = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionMarshaled);
@@ -534,7 +533,7 @@ namespace UnityEngineProxy
                         throw __e;
                     }
 
-                    return __ret;
+                    return GCHandledObjects.GCHandleToObject(__ret);
                 }
             }
         }
