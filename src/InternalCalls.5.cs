@@ -5,14 +5,6 @@ using UnityEngine;
 
 using WinRTBridge;
 
-using UInt8 = System.Byte;
-using SInt8 = System.SByte;
-using UInt16 = System.UInt16;
-using SInt16 = System.Int16;
-using UInt32 = System.UInt32;
-using SInt32 = System.Int32;
-
-#pragma warning disable
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

@@ -1,12 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngine.Scripting.APIUpdating;
-using UnityEngine.Serialization;
-using WinRTBridge;
-using UnityEngine.Profiling;
 
 namespace UnityEngineProxy
 {

@@ -1,13 +1,5 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRTBridge;
-using Windows.Foundation;
-using Windows.Foundation.Collections;
-using Windows.UI.Xaml.Interop;
-using UnityEngine.Scripting;
-#pragma warning disable 0169
-#pragma warning disable 0162
 
 namespace UnityEngineProxy
 {
@@ -682,5 +674,3 @@ namespace UnityEngineProxy
         }
     }
 }
-#pragma warning restore 0169
-#pragma warning restore 0162

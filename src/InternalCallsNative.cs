@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using WinRTBridge;
 
-using UnityEngine;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

@@ -1,6 +1,6 @@
 // Stand-in for the engine's managed side (namespace UnityEngine). Only what UnityEngineProxy uses
-// is here: the engine object's native pointer, the struct that Rigidbody2D_CUSTOM_Distance fills,
-// and the namespaces that only its using directives name.
+// is here: the engine object's native pointer, and the struct that Rigidbody2D_CUSTOM_Distance
+// fills.
 using System;
 
 namespace UnityEngine
@@ -14,24 +14,4 @@ namespace UnityEngine
     public struct ColliderDistance2D
     {
     }
-}
-
-namespace UnityEngine.Scripting
-{
-    internal static class Namespace { }
-}
-
-namespace UnityEngine.Scripting.APIUpdating
-{
-    internal static class Namespace { }
-}
-
-namespace UnityEngine.Serialization
-{
-    internal static class Namespace { }
-}
-
-namespace UnityEngine.Profiling
-{
-    internal static class Namespace { }
 }
