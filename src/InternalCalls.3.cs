@@ -35,8 +35,7 @@ namespace UnityEngineProxy
                 // see the failure as raised by this wrapper.
                 throw __ex;
             }
-            // The cast fixes the public return type at Int32.
-            return (System.Int32)(ret);
+            return ret;
         }
         /// <summary>
         /// Follows the same null, cast and error rules as AudioReverbZone_Get_Custom_PropRoom. Only
@@ -52,7 +51,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
         /// <summary>
         /// Each reverb zone value is a separate native call, so reading several values never
@@ -68,7 +67,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
         public static unsafe Int32 AudioReverbZone_Get_Custom_PropReflections(object self)
         {
@@ -80,7 +79,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
         public static unsafe Int32 AudioReverbZone_Get_Custom_PropReverb(object self)
         {
@@ -92,7 +91,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -109,7 +108,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -135,7 +134,7 @@ namespace UnityEngineProxy
                 }
                 // The string stays pinned until this return leaves the fixed block. The error
                 // check above also runs while it is still pinned.
-                return (System.Int32)(ret);
+                return ret;
             }
         }
 
@@ -153,7 +152,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 WebCamTexture_Get_Custom_PropRequestedHeight(object self)
@@ -166,7 +165,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -183,7 +182,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -200,7 +199,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -218,7 +217,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 GridLayout_Get_Custom_PropCellSwizzle(object self)
@@ -231,7 +230,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -248,7 +247,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 Grid_Get_Custom_PropCellSwizzle(object self)
@@ -261,7 +260,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -281,7 +280,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(retException);
                     throw __ex;
                 }
-                return (System.Int32)(ret);
+                return ret;
             }
         }
 
@@ -298,7 +297,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -315,7 +314,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -331,7 +330,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 ParticleRenderer_Get_Custom_PropUvAnimationYTile(object self)
@@ -344,7 +343,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -361,7 +360,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -378,7 +377,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 Rigidbody2D_Get_Custom_PropInterpolation(object self)
@@ -391,7 +390,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 Rigidbody2D_Get_Custom_PropSleepMode(object self)
@@ -404,7 +403,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 Rigidbody2D_Get_Custom_PropCollisionDetectionMode(object self)
@@ -417,7 +416,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -434,7 +433,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -451,7 +450,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 EdgeCollider2D_Get_Custom_PropPointCount(object self)
@@ -464,7 +463,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -480,7 +479,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -497,7 +496,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 CompositeCollider2D_Get_Custom_PropGenerationType(object self)
@@ -510,7 +509,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -527,7 +526,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 CompositeCollider2D_Get_Custom_PropPointCount(object self)
@@ -540,7 +539,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -558,7 +557,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 PolygonCollider2D_CUSTOM_GetTotalPointCount(object self)
@@ -571,7 +570,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -589,7 +588,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 SliderJoint2D_Get_Custom_PropLimitState(object self)
@@ -602,7 +601,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -618,7 +617,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -635,7 +634,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -652,7 +651,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 PointEffector2D_Get_Custom_PropForceTarget(object self)
@@ -665,7 +664,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 PointEffector2D_Get_Custom_PropForceMode(object self)
@@ -678,7 +677,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -695,7 +694,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 SpriteMask_Get_Custom_PropFrontSortingOrder(object self)
@@ -708,7 +707,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 SpriteMask_Get_Custom_PropBackSortingLayerID(object self)
@@ -721,7 +720,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 SpriteMask_Get_Custom_PropBackSortingOrder(object self)
@@ -734,7 +733,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -751,7 +750,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 TerrainData_Get_Custom_PropHeightmapHeight(object self)
@@ -764,7 +763,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -781,7 +780,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -798,7 +797,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailHeight(object self)
@@ -811,7 +810,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailResolution(object self)
@@ -824,7 +823,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailResolutionPerPatch(object self)
@@ -837,7 +836,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         /// <summary>
@@ -854,7 +853,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(retException);
                 throw __ex;
             }
-            return (System.Int32)(ret);
+            return ret;
         }
 
         internal unsafe static partial class PInvokeCalls

@@ -449,8 +449,7 @@ namespace UnityEngineProxy
             
             // The array is recovered from the returned handle with the pinned-array variant, and
             // the result is typed as object for the caller to cast.
-            var result = (Object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(resultGCHandle);
-            return result;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(resultGCHandle);
         }
 
         /// <summary>
@@ -471,8 +470,7 @@ namespace UnityEngineProxy
             
             // The lights array comes back as object. Its element type is fixed by the native side,
             // not checked here.
-            var result = (Object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(resultGCHandle);
-            return result;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(resultGCHandle);
         }
 
         /// <summary>

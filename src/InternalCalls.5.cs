@@ -48,8 +48,7 @@ namespace UnityEngineProxy
             }
             // This converts a single-object result handle. The *All variants and the pixel and
             // detail reads use the array form of this call instead.
-            var ____result = GCHandledObjects.GCHandleToObject(____result_handle);
-            return ____result;
+            return GCHandledObjects.GCHandleToObject(____result_handle);
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace UnityEngineProxy
             }
             // The call turns the returned handle back into the managed array before it goes to the
             // caller.
-            var ____result = GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
-            return ____result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
         }
 
         public static Int32 Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsuleNonAlloc(System.IntPtr point, System.IntPtr size, Int32 direction, Single angle, System.IntPtr contactFilter, object results) {
@@ -469,8 +467,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
                 throw ____exception;
             }
-            var ____result = GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
-            return ____result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
         }
 
         /// <summary>
@@ -485,8 +482,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
                 throw ____exception;
             }
-            var ____result = GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
-            return ____result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
         }
 
         /// <summary>

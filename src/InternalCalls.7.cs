@@ -128,8 +128,7 @@ namespace UnityEngineProxy
             }
             // The native side returns the new object as a handle. It is turned back into a managed
             // object only after the exception check, so a failed call never reaches this lookup.
-            System.Object returnObject = (System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
-            return returnObject;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
         }
         public static System.String Hash128_CUSTOM_Internal_Hash128ToString(System.UInt32 d0, System.UInt32 d1, System.UInt32 d2, System.UInt32 d3)
         {
@@ -563,8 +562,7 @@ namespace UnityEngineProxy
                     }
                     // The returned handle is turned back into a managed object only once the call
                     // succeeded.
-                    System.Object returnObject = (System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
-                    return returnObject;
+                    return WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
                 }
             }
         }
@@ -585,8 +583,7 @@ namespace UnityEngineProxy
                         throw exception;
                     }
                     // Returned object from the handle, as with the load path.
-                    System.Object returnObject = (System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
-                    return returnObject;
+                    return WinRTBridge.GCHandledObjects.GCHandleToObject(gcHandleReturnValuePtr);
                 }
             }
         }

@@ -477,8 +477,7 @@ namespace UnityEngineProxy
         	// This uses GCHandleToObject, and the returned handle is not passed to
         	// FreeRetainedGCHandledObject here. The array-returning wrappers below use
         	// GCHandleToPinnedArrayObject instead.
-        	var __ret = GCHandledObjects.GCHandleToObject(__ret_GCHandle);
-        	return __ret;        }
+        	return GCHandledObjects.GCHandleToObject(__ret_GCHandle);        }
         }
         public static unsafe void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string scriptingDevice, int requestedWidth, int requestedHeight, int maxFramerate)
         {
@@ -537,8 +536,7 @@ namespace UnityEngineProxy
         	}
         	// Array results come back as a handle to a pinned array and are resolved with
         	// GCHandleToPinnedArrayObject. The element layout is whatever native code wrote.
-        	var __ret = GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);
-        	return __ret;        }
+        	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetHeights(object self, int xBase, int yBase, int width, int height)
         {
         	long _msg_GCHandle = 0;
@@ -551,8 +549,7 @@ namespace UnityEngineProxy
         		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
         		throw _msg;
         	}
-        	var __ret = GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);
-        	return __ret;        }
+        	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetSupportedLayers(object self, int xBase, int yBase, int totalWidth, int totalHeight)
         {
         	long _msg_GCHandle = 0;
@@ -563,8 +560,7 @@ namespace UnityEngineProxy
         		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
         		throw _msg;
         	}
-        	var __ret = GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);
-        	return __ret;        }
+        	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetAlphamaps(object self, int x, int y, int width, int height)
         {
         	long _msg_GCHandle = 0;
@@ -575,8 +571,7 @@ namespace UnityEngineProxy
         		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
         		throw _msg;
         	}
-        	var __ret = GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);
-        	return __ret;        }
+        	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         internal unsafe static partial class PInvokeCalls
         {
             [DllImport("*", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
