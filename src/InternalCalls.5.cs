@@ -88,54 +88,54 @@ namespace UnityEngineProxy
         /// error from native code never leaks the retained handle.
         /// </summary>
         public static Int32 Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(object collider, System.IntPtr contactFilter, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long ____handle_collider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(______this, contactFilter, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(____handle_collider, contactFilter, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
                 // This release has to happen before the throw. Code after the throw never runs, so
                 // moving it below would leave the collider handle retained.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
                 throw ____exception;
             }
             // This is the success path. It releases the same handle as the error path, and every
             // exit has to release it exactly once.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
             return ____result;
         }
 
         public static Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(object collider, System.IntPtr contactFilter, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long ____handle_collider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(______this, contactFilter, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(____handle_collider, contactFilter, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
                 throw ____exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
             return ____result;
         }
 
         public static Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(object collider, System.IntPtr contactFilter, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long ____handle_collider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(______this, contactFilter, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(____handle_collider, contactFilter, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
                 throw ____exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
             return ____result;
         }
 
@@ -145,21 +145,21 @@ namespace UnityEngineProxy
         /// branch.
         /// </summary>
         public static Int32 Physics2D_CUSTOM_INTERNAL_CALL_GetColliderColliderContacts(object collider1, object collider2, System.IntPtr contactFilter, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider1);
-            long ____arg1_handle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider2);
+            long ____handle_collider1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider1);
+            long ____handle_collider2 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider2);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderColliderContacts(______this, ____arg1_handle, contactFilter, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderColliderContacts(____handle_collider1, ____handle_collider2, contactFilter, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____arg1_handle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider2);
                 throw ____exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____arg1_handle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider2);
             return ____result;
         }
 
@@ -188,12 +188,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object Rigidbody2D_CUSTOM_Distance(object self, object collider) {
             ColliderDistance2D distance;
-            long ____arg1_handle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long ____handle_collider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             long ____exception_id = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_Distance((System.IntPtr)(&distance), (self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), ____arg1_handle, out ____exception_id);
+            PInvokeCalls.Rigidbody2D_CUSTOM_Distance((System.IntPtr)(&distance), (self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), ____handle_collider, out ____exception_id);
             // The collider handle is released right after the call, before the error check, so a
             // single release covers both the success path and the throw path.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____arg1_handle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
@@ -219,18 +219,18 @@ namespace UnityEngineProxy
         /// be released on both the error exit and the normal exit.
         /// </summary>
         public static Int32 Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(object self, System.IntPtr direction, Single distance, System.IntPtr contactFilter, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long ____handle_self = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(______this, direction, distance, contactFilter, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(____handle_self, direction, distance, contactFilter, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_self);
                 throw ____exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_self);
             return ____result;
         }
 
@@ -240,18 +240,18 @@ namespace UnityEngineProxy
         /// count says how many entries were written.
         /// </summary>
         public static Int32 Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(object self, System.IntPtr direction, System.IntPtr contactFilter, Single distance, Boolean ignoreSiblingColliders, object results) {
-            long ______this = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long ____handle_self = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long ____handle_results = WinRTBridge.GCHandledObjects.ArrayToGCHandle(results);
             long ____exception_id = 0;
-            Int32 ____result = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(______this, direction, contactFilter, distance, ignoreSiblingColliders, ____handle_results, out ____exception_id);
+            Int32 ____result = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(____handle_self, direction, contactFilter, distance, ignoreSiblingColliders, ____handle_results, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_self);
                 throw ____exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(______this);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_self);
             return ____result;
         }
 
@@ -278,22 +278,22 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Collision2D_CUSTOM_CreateCollisionContacts(object collider, object otherCollider, object rigidbody, object otherRigidbody, Boolean enabled) {
             long ____handle_collider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
-            long ____arg1_handle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(otherCollider);
+            long ____handle_otherCollider = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(otherCollider);
             long ____exception_id = 0;
-            long ____result_handle = PInvokeCalls.Collision2D_CUSTOM_CreateCollisionContacts(____handle_collider, ____arg1_handle, (rigidbody != null ? ((global::UnityEngine.Object)rigidbody).m_CachedPtr : System.IntPtr.Zero), (otherRigidbody != null ? ((global::UnityEngine.Object)otherRigidbody).m_CachedPtr : System.IntPtr.Zero), enabled, out ____exception_id);
+            long ____result_handle = PInvokeCalls.Collision2D_CUSTOM_CreateCollisionContacts(____handle_collider, ____handle_otherCollider, (rigidbody != null ? ((global::UnityEngine.Object)rigidbody).m_CachedPtr : System.IntPtr.Zero), (otherRigidbody != null ? ((global::UnityEngine.Object)otherRigidbody).m_CachedPtr : System.IntPtr.Zero), enabled, out ____exception_id);
             if (____exception_id != 0)
             {
                 System.Exception ____exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____exception_id);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____arg1_handle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_otherCollider);
                 throw ____exception;
             }
             // The result handle is turned into an array before the collider handles are released,
             // so both handles are still retained while the result is read.
             var ____result = GCHandledObjects.GCHandleToPinnedArrayObject(____result_handle);
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_collider);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____arg1_handle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(____handle_otherCollider);
             return ____result;
         }
 

@@ -24,19 +24,19 @@ namespace UnityEngineProxy
             	var onCapturedPhotoToDiskCallbackGCHandle = GCHandledObjects.ObjectToGCHandleRetain(onCapturedPhotoToDiskCallback);
             	// Zero is the "no exception" value. A nonzero value is a retained handle to an
             	// exception object created by the native side.
-            	long _msg_GCHandle = 0;
-            	PInvokeCalls.PhotoCapture_CUSTOM_CapturePhotoToDisk_Internal(selfGCHandle, photoCaptureObj, (System.IntPtr)filename_chars, fileOutputFormat, onCapturedPhotoToDiskCallbackGCHandle, out _msg_GCHandle);
-            	if (_msg_GCHandle != 0)
+            	long exceptionGCHandle = 0;
+            	PInvokeCalls.PhotoCapture_CUSTOM_CapturePhotoToDisk_Internal(selfGCHandle, photoCaptureObj, (System.IntPtr)filename_chars, fileOutputFormat, onCapturedPhotoToDiskCallbackGCHandle, out exceptionGCHandle);
+            	if (exceptionGCHandle != 0)
             	{
             		// Read the exception through its handle before freeing that handle. Freeing
             		// first would leave nothing to rethrow.
-            		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-            		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+            		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+            		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
             		// Release the argument handles before throwing. Once the exception is thrown,
             		// the cleanup after this branch never runs.
             		GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
             		GCHandledObjects.FreeRetainedGCHandledObject(onCapturedPhotoToDiskCallbackGCHandle);
-            		throw _msg;
+            		throw exception;
             	}				GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
             	GCHandledObjects.FreeRetainedGCHandledObject(onCapturedPhotoToDiskCallbackGCHandle);
             }
@@ -50,45 +50,45 @@ namespace UnityEngineProxy
         {
         	var onDataAvailableGCHandle = GCHandledObjects.ObjectToGCHandleRetain(onDataAvailable);
         	var onCompleteGCHandle = GCHandledObjects.ObjectToGCHandleRetain(onComplete);
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The transfer batch is already a native pointer, so it is passed as is and never
         	// wrapped in a handle.
-        	PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_ExportAsync_Internal(transferBatch, onDataAvailableGCHandle, onCompleteGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_ExportAsync_Internal(transferBatch, onDataAvailableGCHandle, onCompleteGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(onDataAvailableGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(onCompleteGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(onDataAvailableGCHandle);
         	GCHandledObjects.FreeRetainedGCHandledObject(onCompleteGCHandle);
         }
         public static void Tilemap_CUSTOM_SetTileAssets(object self, object positionArray, object tileArray)
         {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// Engine objects pass their cached native pointer. A null self becomes IntPtr.Zero,
         	// and native code reports that case through the exception handle. Arrays go through
         	// ArrayToGCHandle and are never passed to FreeRetainedGCHandledObject in this method.
-        	PInvokeCalls.Tilemap_CUSTOM_SetTileAssets(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(positionArray), GCHandledObjects.ArrayToGCHandle(tileArray), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	PInvokeCalls.Tilemap_CUSTOM_SetTileAssets(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(positionArray), GCHandledObjects.ArrayToGCHandle(tileArray), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
         		// Every wrapper follows the same pattern: resolve the exception, free its handle,
         		// free any retained arguments, then rethrow. The exception reaches the caller as a
         		// normal managed throw.
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Sprite_CUSTOM_OverrideGeometry(object self, object vertices, object triangles)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(vertices), GCHandledObjects.ArrayToGCHandle(triangles), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(vertices), GCHandledObjects.ArrayToGCHandle(triangles), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         /// <summary>
         /// Here self is a raw pointer to the struct data rather than an engine object, so there is
@@ -96,146 +96,146 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SphericalHarmonicsL2_CUSTOM_Evaluate(System.IntPtr self, object directions, object results)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.SphericalHarmonicsL2_CUSTOM_Evaluate(self, GCHandledObjects.ArrayToGCHandle(directions), GCHandledObjects.ArrayToGCHandle(results), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.SphericalHarmonicsL2_CUSTOM_Evaluate(self, GCHandledObjects.ArrayToGCHandle(directions), GCHandledObjects.ArrayToGCHandle(results), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void WorldAnchorTransferBatch_CUSTOM_ImportAsync_Internal(object serializedData, int offset, int length, object onComplete)
         {
         	var onCompleteGCHandle = GCHandledObjects.ObjectToGCHandleRetain(onComplete);
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The offset and length are forwarded unchecked. Any range checking against the
         	// serialized data happens in native code.
-        	PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_ImportAsync_Internal(GCHandledObjects.ArrayToGCHandle(serializedData), offset, length, onCompleteGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_ImportAsync_Internal(GCHandledObjects.ArrayToGCHandle(serializedData), offset, length, onCompleteGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(onCompleteGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(onCompleteGCHandle);
         }
         public static double AudioSettings_Get_Custom_PropDspTime()
         {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The return value is captured before the exception check, but it is only returned
         	// when no exception was reported. When an exception was reported, this value is
         	// discarded.
-        	double __ret = PInvokeCalls.AudioSettings_Get_Custom_PropDspTime(out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	double __ret = PInvokeCalls.AudioSettings_Get_Custom_PropDspTime(out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static double NativeInputSystem_Get_Custom_PropZeroEventTime()
         {
-        	long _msg_GCHandle = 0;
-        	double __ret = PInvokeCalls.NativeInputSystem_Get_Custom_PropZeroEventTime(out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	double __ret = PInvokeCalls.NativeInputSystem_Get_Custom_PropZeroEventTime(out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static void AudioSettings_CUSTOM_SetDSPBufferSize(int bufferLength, int numBuffers)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioSettings_CUSTOM_SetDSPBufferSize(bufferLength, numBuffers, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioSettings_CUSTOM_SetDSPBufferSize(bufferLength, numBuffers, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Physics2D_CUSTOM_SetLayerCollisionMask(int layer, int layerMask)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Physics2D_CUSTOM_SetLayerCollisionMask(layer, layerMask, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Physics2D_CUSTOM_SetLayerCollisionMask(layer, layerMask, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Application_CUSTOM_SetStackTraceLogType(int logType, int stackTraceType)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Application_CUSTOM_SetStackTraceLogType(logType, stackTraceType, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Application_CUSTOM_SetStackTraceLogType(logType, stackTraceType, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Cache_CUSTOM_SetExpirationDelay(int handle, int expiration)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Cache_CUSTOM_SetExpirationDelay(handle, expiration, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Cache_CUSTOM_SetExpirationDelay(handle, expiration, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Shader_CUSTOM_SetGlobalIntImpl(int nameID, int paramValue)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Shader_CUSTOM_SetGlobalIntImpl(nameID, paramValue, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Shader_CUSTOM_SetGlobalIntImpl(nameID, paramValue, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(int forcedMin, int globalMax)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(forcedMin, globalMax, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(forcedMin, globalMax, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void GraphicsSettings_CUSTOM_SetShaderMode(int type, int mode)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.GraphicsSettings_CUSTOM_SetShaderMode(type, mode, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.GraphicsSettings_CUSTOM_SetShaderMode(type, mode, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static bool AudioClip_CUSTOM_GetData(object self, object data, int offsetSamples)
         {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The result array is passed by handle so native code can fill it in place. Its size,
         	// together with offsetSamples, sets how much data is copied.
-        	bool __ret = PInvokeCalls.AudioClip_CUSTOM_GetData(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data), offsetSamples, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	bool __ret = PInvokeCalls.AudioClip_CUSTOM_GetData(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data), offsetSamples, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static bool AudioClip_CUSTOM_SetData(object self, object data, int offsetSamples)
         {
-        	long _msg_GCHandle = 0;
-        	bool __ret = PInvokeCalls.AudioClip_CUSTOM_SetData(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data), offsetSamples, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	bool __ret = PInvokeCalls.AudioClip_CUSTOM_SetData(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data), offsetSamples, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static unsafe void AudioClip_CUSTOM_Init_Internal(object self, string name, int lengthSamples, int channels, int frequency, bool stream)
@@ -244,59 +244,59 @@ namespace UnityEngineProxy
             // inside this fixed block, so the native call must stay within it.
             fixed (char* name_chars = name)
             {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (System.IntPtr)name_chars, lengthSamples, channels, frequency, stream, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (System.IntPtr)name_chars, lengthSamples, channels, frequency, stream, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         }
         public static void AudioListener_CUSTOM_GetSpectrumDataHelper(object samples, int channel, int window)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioListener_CUSTOM_GetSpectrumDataHelper(GCHandledObjects.ArrayToGCHandle(samples), channel, window, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioListener_CUSTOM_GetSpectrumDataHelper(GCHandledObjects.ArrayToGCHandle(samples), channel, window, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void AudioSource_CUSTOM_Play(object self, ulong delay)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioSource_CUSTOM_Play(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, delay, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioSource_CUSTOM_Play(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, delay, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void AudioSource_CUSTOM_SetCustomCurve(object self, int type, object curve)
         {
         	// The curve is a plain managed object, not an engine object with a cached pointer, so
         	// it is passed as a retained handle.
         	var curveGCHandle = GCHandledObjects.ObjectToGCHandleRetain(curve);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, type, curveGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, type, curveGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(curveGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(curveGCHandle);
         }
         public static void PolygonCollider2D_CUSTOM_SetPath(object self, int index, object points)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, GCHandledObjects.ArrayToGCHandle(points), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, GCHandledObjects.ArrayToGCHandle(points), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Camera_CUSTOM_AddCommandBuffer(object self, int evt, object buffer)
         {
@@ -304,175 +304,175 @@ namespace UnityEngineProxy
         	// remove use the same conversion so native code sees the buffer the same way in both
         	// calls.
         	var bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Camera_CUSTOM_AddCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Camera_CUSTOM_AddCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
         }
         public static void Camera_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer)
         {
         	var bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
         }
         public static void Component_CUSTOM_GetComponentsForListInternal(object self, System.Type searchType, object resultList)
         {
         	var resultListGCHandle = GCHandledObjects.ObjectToGCHandleRetain(resultList);
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The Type is turned into a numeric type id for native lookup. The result list is
         	// retained so native code can append found components to it during the call.
-        	PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(searchType), resultListGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(searchType), resultListGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(resultListGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(resultListGCHandle);
         }
         public static void ComputeShader_CUSTOM_Internal_SetFloats(object self, int nameID, object values)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.ComputeShader_CUSTOM_Internal_SetFloats(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, GCHandledObjects.ArrayToGCHandle(values), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.ComputeShader_CUSTOM_Internal_SetFloats(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void ComputeShader_CUSTOM_Internal_SetInts(object self, int nameID, object values)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.ComputeShader_CUSTOM_Internal_SetInts(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, GCHandledObjects.ArrayToGCHandle(values), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.ComputeShader_CUSTOM_Internal_SetInts(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Light_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer)
         {
         	var bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, bufferGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(bufferGCHandle);
         }
         public static void Material_CUSTOM_SetBufferImpl(object self, int nameID, object paramValue)
         {
         	var paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Material_CUSTOM_SetBufferImpl(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, paramValueGCHandle, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Material_CUSTOM_SetBufferImpl(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, paramValueGCHandle, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(paramValueGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(paramValueGCHandle);
         }
         public static void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(object shader, int passType, object keywords)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(shader == null ? System.IntPtr.Zero : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords), out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(shader == null ? System.IntPtr.Zero : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords), out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void AudioSource_CUSTOM_GetSpectrumDataHelper(object self, object samples, int channel, int window)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.AudioSource_CUSTOM_GetSpectrumDataHelper(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(samples), channel, window, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.AudioSource_CUSTOM_GetSpectrumDataHelper(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(samples), channel, window, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Cubemap_CUSTOM_SetPixels(object self, object colors, int face, int miplevel)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Cubemap_CUSTOM_SetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), face, miplevel, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Cubemap_CUSTOM_SetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), face, miplevel, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Texture2DArray_CUSTOM_SetPixels(object self, object colors, int arrayElement, int miplevel)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Texture2DArray_CUSTOM_SetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), arrayElement, miplevel, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Texture2DArray_CUSTOM_SetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), arrayElement, miplevel, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void Texture2DArray_CUSTOM_SetPixels32(object self, object colors, int arrayElement, int miplevel)
         {
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.Texture2DArray_CUSTOM_SetPixels32(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), arrayElement, miplevel, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.Texture2DArray_CUSTOM_SetPixels32(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors), arrayElement, miplevel, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static bool AudioSource_CUSTOM_SetSpatializerFloat(object self, int index, float paramValue)
         {
-        	long _msg_GCHandle = 0;
-        	bool __ret = PInvokeCalls.AudioSource_CUSTOM_SetSpatializerFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, paramValue, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	bool __ret = PInvokeCalls.AudioSource_CUSTOM_SetSpatializerFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, paramValue, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static bool AudioSource_CUSTOM_SetAmbisonicDecoderFloat(object self, int index, float paramValue)
         {
-        	long _msg_GCHandle = 0;
-        	bool __ret = PInvokeCalls.AudioSource_CUSTOM_SetAmbisonicDecoderFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, paramValue, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	bool __ret = PInvokeCalls.AudioSource_CUSTOM_SetAmbisonicDecoderFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, paramValue, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return __ret;        }
         public static unsafe object Microphone_CUSTOM_Start(string deviceName, bool loop, int lengthSec, int frequency)
         {
             fixed (char* deviceName_chars = deviceName)
             {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The native call returns a handle to a new managed object. It is resolved only after
         	// the exception check, so a failed call never resolves a handle.
-        	long __ret_GCHandle = PInvokeCalls.Microphone_CUSTOM_Start((System.IntPtr)deviceName_chars, loop, lengthSec, frequency, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long __ret_GCHandle = PInvokeCalls.Microphone_CUSTOM_Start((System.IntPtr)deviceName_chars, loop, lengthSec, frequency, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	// This uses GCHandleToObject, and the returned handle is not passed to
         	// FreeRetainedGCHandledObject here. The array-returning wrappers below use
@@ -486,90 +486,90 @@ namespace UnityEngineProxy
             	// As with PhotoCapture, self crosses as a retained handle. Native code can then
             	// reach the managed texture object itself, not only its native counterpart.
             	var selfGCHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
-            	long _msg_GCHandle = 0;
-            	PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(selfGCHandle, (System.IntPtr)scriptingDevice_chars, requestedWidth, requestedHeight, maxFramerate, out _msg_GCHandle);
-            	if (_msg_GCHandle != 0)
+            	long exceptionGCHandle = 0;
+            	PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(selfGCHandle, (System.IntPtr)scriptingDevice_chars, requestedWidth, requestedHeight, maxFramerate, out exceptionGCHandle);
+            	if (exceptionGCHandle != 0)
             	{
-            		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-            		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+            		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+            		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
             		GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
-            		throw _msg;
+            		throw exception;
             	}				GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
             }
         }
         public static void Graphics_CUSTOM_Internal_SetMRTSimple(object colorSA, System.IntPtr depth, int mip, int face, int depthSlice)
         {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The colour buffers are passed as one array handle. The depth target is already a raw
         	// native pointer.
-        	PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTSimple(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTSimple(GCHandledObjects.ArrayToGCHandle(colorSA), depth, mip, face, depthSlice, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}        }
         public static void CommandBuffer_CUSTOM_SetRenderTarget_Single(object self, System.IntPtr rt, int mipLevel, int cubemapFace, int depthSlice)
         {
         	// A CommandBuffer is passed as a retained handle to the managed object. It is freed on
         	// both paths, like the other retained arguments.
         	var selfGCHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
-        	long _msg_GCHandle = 0;
-        	PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Single(selfGCHandle, rt, mipLevel, cubemapFace, depthSlice, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Single(selfGCHandle, rt, mipLevel, cubemapFace, depthSlice, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
         		GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
-        		throw _msg;
+        		throw exception;
         	}			GCHandledObjects.FreeRetainedGCHandledObject(selfGCHandle);
         }
         public static object WebCamTexture_CUSTOM_GetPixels(object self, int x, int y, int blockWidth, int blockHeight)
         {
-        	long _msg_GCHandle = 0;
-        	long __ret_GCHandle = PInvokeCalls.WebCamTexture_CUSTOM_GetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	long __ret_GCHandle = PInvokeCalls.WebCamTexture_CUSTOM_GetPixels(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	// Array results come back as a handle to a pinned array and are resolved with
         	// GCHandleToPinnedArrayObject. The element layout is whatever native code wrote.
         	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetHeights(object self, int xBase, int yBase, int width, int height)
         {
-        	long _msg_GCHandle = 0;
+        	long exceptionGCHandle = 0;
         	// The region arguments are forwarded unchecked. For example, xBase 0, yBase 0, width 4
         	// and height 3 asks native code for a 4 by 3 block of heights.
-        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetHeights(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetHeights(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetSupportedLayers(object self, int xBase, int yBase, int totalWidth, int totalHeight)
         {
-        	long _msg_GCHandle = 0;
-        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, totalWidth, totalHeight, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, totalWidth, totalHeight, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         public static object TerrainData_CUSTOM_GetAlphamaps(object self, int x, int y, int width, int height)
         {
-        	long _msg_GCHandle = 0;
-        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, width, height, out _msg_GCHandle);
-        	if (_msg_GCHandle != 0)
+        	long exceptionGCHandle = 0;
+        	long __ret_GCHandle = PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, width, height, out exceptionGCHandle);
+        	if (exceptionGCHandle != 0)
         	{
-        		var _msg = (System.Exception)GCHandledObjects.GCHandleToObject(_msg_GCHandle);
-        		GCHandledObjects.FreeRetainedGCHandledObject(_msg_GCHandle);
-        		throw _msg;
+        		var exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+        		GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+        		throw exception;
         	}
         	return GCHandledObjects.GCHandleToPinnedArrayObject(__ret_GCHandle);        }
         internal unsafe static partial class PInvokeCalls
